@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class SetText : MonoBehaviour {
+
+	public int highScore;
+	
+	private Text myText;
+
+	void Start () {
+		// Needs a Text on this GameObject, or Update throws every frame.
+		myText = GetComponent<Text> () as Text;
+	}
+	
+	void Update () {
+		myText.text = "high score " + highScore.ToString();
+	}
+}
