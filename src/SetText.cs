@@ -9,7 +9,7 @@ public class SetText : MonoBehaviour {
 
 	void Start () {
 		// Needs a Text on this GameObject, or Update throws every frame.
-		myText = GetComponent<Text> () as Text;
+		myText = GetComponent<Text> ();
 	}
 	
 	void Update () {
