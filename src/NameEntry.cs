@@ -25,13 +25,8 @@ public class NameEntry : MonoBehaviour
         // Drawn before this frame's input is read, so typing shows up one frame late.
         text.text = "Name: " + char1 + char2 + char3;
 
-        char c;
-        string s = Input.inputString;
-
-        for (int i = 0; i < s.Length; i++)
+        foreach (char c in Input.inputString)
         {
-            c = s[i];
-
             if (c == '\b')
             {
                 // Backspace at pos 0 matches no case and does nothing.
